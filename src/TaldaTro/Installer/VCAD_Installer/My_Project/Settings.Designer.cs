@@ -1,0 +1,61 @@
+using System.Runtime.CompilerServices;
+using System.Threading;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace VCAD_Installer.My
+{
+
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase
+    {
+
+        private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
+
+        private static bool addedHandler;
+
+        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        private static void AutoSaveSettings(object sender, global::System.EventArgs e)
+        {
+            if (MyProject.Application.SaveMySettingsOnExit)
+            {
+                MySettingsProperty.Settings.Save();
+            }
+        }
+
+        public static MySettings Default
+        {
+            get
+            {
+
+                // Add the shutdown handler in the definition for VB's "Application Events"
+                if (!addedHandler)
+                {
+                    object obj = addedHandlerLockObject;
+                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
+                    bool lockTaken = false;
+                    try
+                    {
+                        Monitor.Enter(obj, ref lockTaken);
+                        if (!addedHandler)
+                        {
+                            MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
+                            addedHandler = true;
+                        }
+                    }
+                    finally
+                    {
+                        if (lockTaken)
+                            Monitor.Exit(obj);
+                    }
+                }
+
+                return defaultInstance;
+            }
+        }
+    }
+}
