@@ -58,4 +58,20 @@ namespace VCAD_Installer.My
             }
         }
     }
+
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal static class MySettingsProperty
+    {
+
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static MySettings Settings
+        {
+            get
+            {
+                return MySettings.Default;
+            }
+        }
+    }
 }
