@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 
 namespace Microsoft.VisualBasic.CompilerServices
 {
@@ -31,13 +32,21 @@ namespace Microsoft.VisualBasic.CompilerServices
         }
     }
 
-    // Late binding by reflection; member names match case-insensitively, as in Visual Basic.
+    // Late binding by reflection; member names match case-insensitively and the member's own exception is thrown, as in Visual Basic.
     public static class NewLateBinding
     {
         private static object Invoke(object Instance, string MemberName, BindingFlags flags, object[] Arguments)
         {
             flags |= BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase;
-            return Instance.GetType().InvokeMember(MemberName, flags, null, Instance, Arguments);
+            try
+            {
+                return Instance.GetType().InvokeMember(MemberName, flags, null, Instance, Arguments);
+            }
+            catch (TargetInvocationException ex)
+            {
+                ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                throw;
+            }
         }
 
         public static object LateGet(object Instance, Type Type, string MemberName, object[] Arguments, string[] ArgumentNames, Type[] TypeArguments, bool[] CopyBack)

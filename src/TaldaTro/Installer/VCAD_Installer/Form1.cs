@@ -23,7 +23,7 @@ namespace VCAD_Installer
         if (!MyProject.Computer.FileSystem.DirectoryExists("C:\\VCAD\\"))
         {
           MyProject.Computer.FileSystem.CreateDirectory("C:\\VCAD\\");
-          MyProject.Computer.Network.DownloadFile("https://downloads.example/VCAD/i/VCAD.zip", "C:\\VCAD\\VCAD.zip", "", "", true, 500, true);
+          MyProject.Computer.Network.DownloadFile(MySettingsProperty.Settings.DownloadUrl, "C:\\VCAD\\VCAD.zip", "", "", true, 500, true);
           this.UnZip();
           MyProject.Computer.FileSystem.DeleteFile("C:\\VCAD\\VCAD.zip");
           this.CreateShortCut();
@@ -32,7 +32,7 @@ namespace VCAD_Installer
         }
         else
         {
-          MyProject.Computer.Network.DownloadFile("https://downloads.example/VCAD/i/VCAD.zip", "C:\\VCAD\\VCAD.zip", "", "", true, 500, true);
+          MyProject.Computer.Network.DownloadFile(MySettingsProperty.Settings.DownloadUrl, "C:\\VCAD\\VCAD.zip", "", "", true, 500, true);
           this.UnZip();
           MyProject.Computer.FileSystem.DeleteFile("C:\\VCAD\\VCAD.zip");
           this.CreateShortCut();

@@ -57,6 +57,17 @@ namespace VCAD_Installer.My
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://downloads.example/VCAD/i/VCAD.zip")]
+        public string DownloadUrl
+        {
+            get
+            {
+                return ((string)(this["DownloadUrl"]));
+            }
+        }
     }
 
     [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
