@@ -35,8 +35,8 @@ namespace Shell32
             {
                 foreach (ZipArchiveEntry entry in zip.Entries)
                 {
-                    string target = System.IO.Path.Combine(path, entry.FullName);
-                    Directory.CreateDirectory(System.IO.Path.GetDirectoryName(target));
+                    string target = Path.Combine(path, entry.FullName);
+                    Directory.CreateDirectory(Path.GetDirectoryName(target));
                     if (entry.Name != "")
                         entry.ExtractToFile(target, true);
                 }

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using VCAD_Installer;
 using VCAD_Installer.My;
 using Xunit;
 
