@@ -54,7 +54,7 @@ namespace VCAD_Installer
       object shell = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("WScript.Shell", ""));
       object desktopFolder = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(shell, null, "SpecialFolders", new object[] { "Desktop" }, null, null, null));
       object shortcut = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(shell, null, "CreateShortcut", new object[] { Operators.ConcatenateObject(desktopFolder, "\\VCAD.lnk") }, null, null, null));
-      NewLateBinding.LateSet(shortcut, null, "Arguments", new object[] { "C:\\VCAD\\VCAD.exe" }, null, null);
+      NewLateBinding.LateSet(shortcut, null, "Arguments", new object[] { "" }, null, null);
       NewLateBinding.LateSet(shortcut, null, "Description", new object[] { "Shortcut to VCAD.exe" }, null, null);
       NewLateBinding.LateSet(shortcut, null, "TargetPath", new object[] { "C:\\VCAD\\VCAD.exe" }, null, null);
       NewLateBinding.LateSet(shortcut, null, "WindowStyle", new object[] { 1 }, null, null);
