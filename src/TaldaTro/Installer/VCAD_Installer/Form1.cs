@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using VCAD_Installer.My;
 using Shell32;
@@ -43,17 +42,16 @@ namespace VCAD_Installer
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        Exception exception = ex;
-        Interaction.MsgBox(exception.Message, MsgBoxStyle.OkOnly);
+        Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
         ProjectData.ClearProjectError();
       }
     }
 
     public void CreateShortCut()
     {
-      object shell = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("WScript.Shell", ""));
-      object desktopFolder = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(shell, null, "SpecialFolders", new object[] { "Desktop" }, null, null, null));
-      object shortcut = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(shell, null, "CreateShortcut", new object[] { Operators.ConcatenateObject(desktopFolder, "\\VCAD.lnk") }, null, null, null));
+      object shell = Interaction.CreateObject("WScript.Shell", "");
+      object desktopFolder = NewLateBinding.LateGet(shell, null, "SpecialFolders", new object[] { "Desktop" }, null, null, null);
+      object shortcut = NewLateBinding.LateGet(shell, null, "CreateShortcut", new object[] { Operators.ConcatenateObject(desktopFolder, "\\VCAD.lnk") }, null, null, null);
       NewLateBinding.LateSet(shortcut, null, "Arguments", new object[] { "" }, null, null);
       NewLateBinding.LateSet(shortcut, null, "Description", new object[] { "Shortcut to VCAD.exe" }, null, null);
       NewLateBinding.LateSet(shortcut, null, "TargetPath", new object[] { "C:\\VCAD\\VCAD.exe" }, null, null);
