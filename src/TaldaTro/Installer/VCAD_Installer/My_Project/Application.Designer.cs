@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace VCAD_Installer.My
 {
 
@@ -91,7 +89,7 @@ namespace VCAD_Installer.My
                 {
                     if (m_FormBeingCreated is object)
                     {
-                        if (m_FormBeingCreated.ContainsKey(typeof(T)) == true)
+                        if (m_FormBeingCreated.ContainsKey(typeof(T)))
                         {
                             throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate"));
                         }
@@ -139,7 +137,7 @@ namespace VCAD_Installer.My
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o)
             {
-                return base.Equals(RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -190,7 +188,7 @@ namespace VCAD_Installer.My
             [global::System.Diagnostics.DebuggerHidden()]
             public override bool Equals(object o)
             {
-                return base.Equals(RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
