@@ -73,15 +73,6 @@ namespace Microsoft.VisualBasic.CompilerServices
         }
     }
 
-    public static class ObjectFlowControl
-    {
-        public static void CheckForSyncLockOnValueType(object Expression)
-        {
-            if (Expression is ValueType)
-                throw new ArgumentException("SyncLock cannot be used on a value type.");
-        }
-    }
-
     public static class Utils
     {
         private static readonly Dictionary<string, string> resourceStrings = new Dictionary<string, string>

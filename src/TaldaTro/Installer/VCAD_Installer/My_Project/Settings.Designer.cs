@@ -1,7 +1,3 @@
-using System.Runtime.CompilerServices;
-using System.Threading;
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace VCAD_Installer.My
 {
 
@@ -15,7 +11,7 @@ namespace VCAD_Installer.My
 
         private static bool addedHandler;
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -35,22 +31,13 @@ namespace VCAD_Installer.My
                 // Add the shutdown handler in the definition for VB's "Application Events"
                 if (!addedHandler)
                 {
-                    object obj = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    bool lockTaken = false;
-                    try
+                    lock (addedHandlerLockObject)
                     {
-                        Monitor.Enter(obj, ref lockTaken);
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
                             addedHandler = true;
                         }
-                    }
-                    finally
-                    {
-                        if (lockTaken)
-                            Monitor.Exit(obj);
                     }
                 }
 
